@@ -390,6 +390,26 @@ namespace Coef3768
 			}
 		}
 
+		private void button_Sort_Click(object sender, System.EventArgs e)
+		{
+			List<Coordinates> list = null;
+			string errMsg = null;
+
+			if (CheckAllTextValue(true, ref errMsg) != CheckTextResult.OK)
+			{
+				MessageBox.Show($"{errMsg}", $"Coef3768", MessageBoxButtons.OK);
+				return;
+			}
+
+			// One entry per row; rows with equal inputs, and the empty ones (99999), keep their
+			// order.
+			list = CreateCoordinatesList();
+			StableSort(list, (a, b) => a.CompareTo(b));
+
+			DisplayCoordinates(list);
+			DrawGraph(list, ref errMsg);
+		}
+
 		private void checkBox_CheckedChanged(object sender, EventArgs e)
 		{
 			TextBox[] array;

@@ -31,10 +31,10 @@ namespace Coef3973
 
 		public FormLinearize()
 		{
-			InitializeComponent();
-
 			// Holds the seven coefficients of the inverse correction fit returned by GetCoef.
 			m_Zcoef = new double[ 7 ];
+
+			InitializeComponent();
 
 		}
 
