@@ -10,6 +10,14 @@ namespace Coef.Tests
 {
     public class Coef3768Tests
     {
+        /// <summary>
+        /// The .coef file of the points (-15, -10), (50, 40.5) and (100, 100): 21 pairs, the last
+        /// point repeated.
+        /// </summary>
+        private static readonly string[] CoefLines = new[] { "-01500", "-01000", "05000", "04050" }
+            .Concat(Enumerable.Repeat(new[] { "10000", "10000" }, 19).SelectMany(pair => pair))
+            .ToArray();
+
         private static FormMain Open()
         {
             FormMain form = new FormMain();
@@ -154,10 +162,7 @@ namespace Coef.Tests
                 Assert.Empty(Click(form, "button_CreateFile", path));
             });
 
-            string[] expected = new[] { "-01500", "-01000", "05000", "04050" }
-                .Concat(Enumerable.Repeat(new[] { "10000", "10000" }, 19).SelectMany(pair => pair))
-                .ToArray();
-            Assert.Equal(expected, File.ReadAllLines(path));
+            Assert.Equal(CoefLines, File.ReadAllLines(path));
             File.Delete(path);
         }
 
@@ -165,10 +170,7 @@ namespace Coef.Tests
         public void Read_LoadsThePointsAndUnchecksTheRepeatedPairs()
         {
             string path = TempFile();
-            string[] pairs = new[] { "-01500", "-01000", "05000", "04050" }
-                .Concat(Enumerable.Repeat(new[] { "10000", "10000" }, 19).SelectMany(pair => pair))
-                .ToArray();
-            File.WriteAllText(path, string.Join("\r\n", pairs) + "\r\n");
+            File.WriteAllText(path, string.Join("\r\n", CoefLines) + "\r\n");
 
             Ui.Run(() =>
             {
