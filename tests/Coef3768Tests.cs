@@ -248,6 +248,27 @@ namespace Coef.Tests
         }
 
         [Fact]
+        public void Limiter_DroppingAnEndPointUnchecksTheRowItLeaves()
+        {
+            Ui.Run(() =>
+            {
+                FormMain form = Open();
+                Enter(form, 1, "-15", "0");
+                Enter(form, 2, "80", "100");
+                Enter(form, 21, "100", "110");
+
+                // The neighbour already sits on 100%, so the high end is dropped and the list is
+                // one entry shorter than the rows.
+                Assert.Empty(Click(form, "button_Limiter"));
+                Assert.Equal("-15/0/on", Row(form, 1));
+                Assert.Equal("80/100/on", Row(form, 2));
+                Assert.Equal("115/100/on", Row(form, 3));
+                for (int row = 4; row <= 21; row++) { Assert.Equal("//off", Row(form, row)); }
+                Assert.Empty(Click(form, "button_DrawGraph"));
+            });
+        }
+
+        [Fact]
         public void Limiter_RefusesWhereNothingIsToCorrectOrAMiddlePointIsOutOfBand()
         {
             Ui.Run(() =>

@@ -196,5 +196,29 @@ namespace Coef.Tests
             });
             File.Delete(path);
         }
+
+        [Fact]
+        public void Read_TakesExponentValuesAndReportsAMissingKeyWithoutStoppingRedraws()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "coef3973-" + Guid.NewGuid().ToString("N") + ".coef");
+            List<string> lines = new List<string> { "[point]" };
+            for (int i = 0; i < 7; i++) { lines.Add("X" + i + "=" + X[i]); lines.Add("Y" + i + "=" + Bent[i]); }
+            lines[lines.IndexOf("Y3=30")] = "Y3=3E+01";
+            Ui.Run(() =>
+            {
+                FormInput input = new FormInput(FormInput.GraphMode.CREATE_FUNC);
+                input.Show();
+                File.WriteAllLines(path, lines);
+                Assert.Empty(Click(input, "button_Read", path));
+                Assert.Equal(30m, Ui.Find<NumericUpDown>(input, "numericUpDown_Y3").Value);
+
+                File.WriteAllLines(path, lines.Where(l => !l.StartsWith("Y6=")));
+                Assert.Single(Click(input, "button_Read", path));
+                // Reading is over, so an edit shows the graph again.
+                Ui.Find<NumericUpDown>(input, "numericUpDown_Y6").Value = 90;
+                Assert.True(Application.OpenForms.OfType<FormCreateFunc>().Single().Visible);
+            });
+            File.Delete(path);
+        }
     }
 }

@@ -549,7 +549,8 @@ namespace Coef3768
 			if (m.Msg == WM_SYSCOMMAND)
 			{
 				param = m.WParam;
-				if (param.ToInt32() == SC_CLOSE)
+				// The low four bits of the command are used by the system, so they are masked off.
+				if ((param.ToInt32() & 0xFFF0) == SC_CLOSE)
 				{
 					// Closing from the system menu turns off auto-validation, so a box whose
 					// Validating cancels cannot keep the form open.
@@ -925,7 +926,8 @@ namespace Coef3768
 		}
 
 		/// <summary>
-		/// Writes list[i] into row i, so list must not be longer than ControlList.
+		/// Writes list[i] into row i, so list must not be longer than ControlList. The rows past the
+		/// end of a shorter list are left empty and unchecked.
 		/// </summary>
 		protected void DisplayCoordinates(List<Coordinates> list)
 		{
@@ -955,6 +957,10 @@ namespace Coef3768
 					ControlList[i].TextOut.Text = $"{num}";
 				}
 				ControlList[i].Check.Checked = list[i].Enable;
+			}
+			for (int i = list.Count; i < ControlList.Count; i++)
+			{
+				ControlList[i].Check.Checked = false;
 			}
 			CanCreateCoordinatesList = true;
 		}

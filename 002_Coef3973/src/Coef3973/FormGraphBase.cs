@@ -204,7 +204,11 @@ namespace Coef3973 {
 			// 描画先とするImageオブジェクトを作成する
 			bmp = new Bitmap(p.Size.Width - 2, p.Size.Height - 2);
 			p.SizeMode = PictureBoxSizeMode.CenterImage;
+			Image old = p.Image;
 			p.Image = bmp;
+			if(old != null) {
+				old.Dispose();
+			}
 
 			g = Graphics.FromImage(p.Image);
 

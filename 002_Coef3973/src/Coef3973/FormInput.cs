@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Diagnostics;
+using System.Globalization;
 
 namespace Coef3973
 {
@@ -177,17 +178,26 @@ namespace Coef3973
             String key;
             String val = null;
 
-            for (i = 0; i < m_CtrlArrayX.Length; i++)
+            try
             {
-                key = String.Format("X{0:D1}", i);
-                val = GetPrivateProfileStringW("point", key, ofd.FileName);
-                SetControlVal(m_CtrlArrayX[i], val);
-                key = String.Format("Y{0:D1}", i);
-                val = GetPrivateProfileStringW("point", key, ofd.FileName);
-                SetControlVal(m_CtrlArrayY[i], val);
+                for (i = 0; i < m_CtrlArrayX.Length; i++)
+                {
+                    key = String.Format("X{0:D1}", i);
+                    val = GetPrivateProfileStringW("point", key, ofd.FileName);
+                    SetControlVal(m_CtrlArrayX[i], val);
+                    key = String.Format("Y{0:D1}", i);
+                    val = GetPrivateProfileStringW("point", key, ofd.FileName);
+                    SetControlVal(m_CtrlArrayY[i], val);
+                }
             }
-
-            m_FileReading = false;
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, this.Text);
+            }
+            finally
+            {
+                m_FileReading = false;
+            }
         }
 
 
@@ -316,11 +326,11 @@ namespace Coef3973
             if (null == numericUpDown)
             {
                 TextBox textBox = (c as TextBox);
-                textBox.Text = val;
+                textBox.Text = Double.Parse(val).ToString();
             }
             else
             {
-                decimal d = Decimal.Parse(val);
+                decimal d = Decimal.Parse(val, NumberStyles.Number | NumberStyles.AllowExponent);
                 numericUpDown.Value = d;
             }
         }
