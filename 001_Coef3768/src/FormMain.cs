@@ -150,13 +150,7 @@ namespace Coef3768
 				item.TextOut.Enabled = false;
 			}
 		}
-	}
-}
 
-namespace Coef3768
-{
-	partial class FormMain
-	{
 		private void button_CreateFile_Click(object sender, System.EventArgs e)
 		{
 			string errText = null;
@@ -533,13 +527,7 @@ namespace Coef3768
 			Color wColor = Control.DefaultForeColor;
 			textBox.ForeColor = wColor;
 		}
-	}
-}
 
-namespace Coef3768
-{
-	partial class FormMain
-	{
 		protected override void WndProc(ref Message m)
 		{
 			const int SC_CLOSE = 0xF060;
@@ -560,13 +548,7 @@ namespace Coef3768
 
 			base.WndProc(ref m);
 		}
-	}
-}
 
-namespace Coef3768
-{
-	partial class FormMain
-	{
 		/// <summary>
 		/// Sorts list and strips unchecked entries in place, so callers hold only the plotted
 		/// points afterwards. Needs at least two points and no empty value (99999).
