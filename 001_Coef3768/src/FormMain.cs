@@ -126,13 +126,13 @@ namespace Coef3768
 			// boxes.
 			for (int i = 0; i < check.GetLength(0); i++)
 			{
-				InputControl inputContoroller = new InputControl();
+				InputControl inputControl = new InputControl();
 				
-				inputContoroller.Check = check[i];
-				inputContoroller.TextIn = textIn[i];
-				inputContoroller.TextOut = textOut[i];
+				inputControl.Check = check[i];
+				inputControl.TextIn = textIn[i];
+				inputControl.TextOut = textOut[i];
 
-				ControlList.Add(inputContoroller);
+				ControlList.Add(inputControl);
 			}
 
 			foreach (InputControl item in ControlList)
@@ -172,11 +172,11 @@ namespace Coef3768
 			// DrawGraph has sorted list and cut it to the enabled points. The last point is
 			// repeated until there is one pair per row, e.g. 5 points get 16 copies of the fifth,
 			// so the file always holds 21 pairs.
-			int miniMum = list.Count;
-			for (int i = 0; i < ControlList.Count - miniMum; i++)
+			int pointCount = list.Count;
+			for (int i = 0; i < ControlList.Count - pointCount; i++)
 			{
 				Coordinates add = new Coordinates();
-				add = list[miniMum - 1];
+				add = list[pointCount - 1];
 				list.Add(add);
 			}
 
@@ -204,9 +204,9 @@ namespace Coef3768
 					writer.AutoFlush = true;
 					writer.Write(text);
 				}
-				catch (Exception interrupt)
+				catch (Exception ex)
 				{
-					MessageBox.Show($"{interrupt.Message}", $"Coef3768", MessageBoxButtons.OK);
+					MessageBox.Show($"{ex.Message}", $"Coef3768", MessageBoxButtons.OK);
 					return;
 				}
 				finally
@@ -260,14 +260,14 @@ namespace Coef3768
 					item.Check.Checked = true;
 					// Past the end, ReadLine gives null, which IsNumeric rejects, so a short file
 					// leaves the remaining rows unchecked.
-					string iN = reader.ReadLine();
-					string oUT = reader.ReadLine();
+					string inText = reader.ReadLine();
+					string outText = reader.ReadLine();
 					
-					if (IsNumeric(iN) == true)
+					if (IsNumeric(inText) == true)
 					{
-						decimal num1 = Coordinates.Convert(GetInt(iN));
+						decimal inVal = Coordinates.Convert(GetInt(inText));
 						
-						item.TextIn.Text = $"{num1}";
+						item.TextIn.Text = $"{inVal}";
 						
 						// An x already held by an earlier checked row unchecks this row and skips
 						// its output. The repeated padding pairs written by
@@ -284,10 +284,10 @@ namespace Coef3768
 						item.Check.Checked = false;
 					}
 
-					if (IsNumeric(oUT) == true)
+					if (IsNumeric(outText) == true)
 					{
-						decimal num2 = Coordinates.Convert(GetInt(oUT));
-						item.TextOut.Text = $"{num2}";
+						decimal outVal = Coordinates.Convert(GetInt(outText));
+						item.TextOut.Text = $"{outVal}";
 					}
 					else
 					{
@@ -295,9 +295,9 @@ namespace Coef3768
 					}
 				}
 			}
-			catch (Exception interrupt)
+			catch (Exception ex)
 			{
-				MessageBox.Show($"{interrupt.Message}", $"Coef3768", MessageBoxButtons.OK);
+				MessageBox.Show($"{ex.Message}", $"Coef3768", MessageBoxButtons.OK);
 				return;
 			}
 			finally
@@ -406,9 +406,9 @@ namespace Coef3768
 
 		private void checkBox_CheckedChanged(object sender, EventArgs e)
 		{
-			TextBox[] array;
+			TextBox[] boxes;
 			TextBox textBox;
-			bool flag;
+			bool isInput;
 			int i;
 			const bool CHECK = true;
 			bool alrtFlg = false;
@@ -420,19 +420,19 @@ namespace Coef3768
 			{
 				if (item.Check == (CheckBox)sender)
 				{
-					array = new TextBox[] { item.TextIn, item.TextOut, };
+					boxes = new TextBox[] { item.TextIn, item.TextOut, };
 
-					for (i = 0; i < array.Length; i++)
+					for (i = 0; i < boxes.Length; i++)
 					{
-						textBox = array[i];
+						textBox = boxes[i];
 						
 						if (item.Check.Checked == CHECK)
 						{
 							textBox.Enabled = true;
-							flag = item.TextIn == textBox ? true : false;
-							CheckTextResult rsult = CheckTextVal(textBox, flag, ref errText);
+							isInput = item.TextIn == textBox ? true : false;
+							CheckTextResult result = CheckTextVal(textBox, isInput, ref errText);
 							
-							switch (rsult)
+							switch (result)
 							{
 								case CheckTextResult.OK: break;
 								// An empty box is accepted, so a newly checked row raises no
@@ -483,26 +483,26 @@ namespace Coef3768
 		private void textBox_Validating(object sender, System.ComponentModel.CancelEventArgs e)
 		{
 			TextBox textBox = null;
-			CheckTextResult rsult;
-			bool flag;
+			CheckTextResult result;
+			bool isInput;
 			Color errorColor;
 			string errText = null;
 
 			textBox = (TextBox)sender;
 
-			flag = false;
+			isInput = false;
 			foreach (InputControl item in ControlList)
 			{
 				// Only input boxes are checked for duplicates.
 				if (item.TextIn == (TextBox)sender)
 				{
-					flag = true;
+					isInput = true;
 				}
 			}
 			
-			rsult = CheckTextVal(textBox, flag, ref errText);
+			result = CheckTextVal(textBox, isInput, ref errText);
 
-			switch (rsult)
+			switch (result)
 			{
 				case CheckTextResult.OK: break;
 				case CheckTextResult.VOID: break;
@@ -632,14 +632,14 @@ namespace Coef3768
 			pen.Color = Color.Red;
 
 			int ZERO = 0;
-			int DEFFAULT = 100 * 100;
+			int FULL_SCALE = 100 * 100;
 
 			// 格子を引いていく
 			graph.DrawLine(pen, ZERO, coodMinY, ZERO, MAX);
 			// Red lines mark 0 and 10000, the band the limiter clamps to.
-			graph.DrawLine(pen, DEFFAULT, coodMinY, DEFFAULT, MAX);
+			graph.DrawLine(pen, FULL_SCALE, coodMinY, FULL_SCALE, MAX);
 			graph.DrawLine(pen, coodMinX, ZERO, MAX, ZERO);
-			graph.DrawLine(pen, coodMinX, DEFFAULT, MAX, DEFFAULT);
+			graph.DrawLine(pen, coodMinX, FULL_SCALE, MAX, FULL_SCALE);
 
 
 			Coordinates last = list[0];
@@ -658,19 +658,19 @@ namespace Coef3768
 			}
 
 			decimal rel, off;
-			decimal yyy;
+			decimal edgeY;
 
 			// Extends the first and last segments out to -1500 and 11500. The pen is still black
 			// from the loop.
 			GetSpanOffset(list[0], list[1], out rel, out off);
-			yyy = coodMinX * rel + off;
-			graph.DrawLine(pen, coodMinX, (float)yyy, list[0].x, list[0].y);
+			edgeY = coodMinX * rel + off;
+			graph.DrawLine(pen, coodMinX, (float)edgeY, list[0].x, list[0].y);
 
 			int lastIndex = list.Count - 1;
 			
 			GetSpanOffset(list[lastIndex - 1], list[lastIndex], out rel, out off);
-			yyy = coodMaxX * rel + off;
-			graph.DrawLine(pen, coodMaxX, (float)yyy, list[lastIndex].x, list[lastIndex].y);
+			edgeY = coodMaxX * rel + off;
+			graph.DrawLine(pen, coodMaxX, (float)edgeY, list[lastIndex].x, list[lastIndex].y);
 
 			pictureBox_Graph.Refresh();
 
@@ -725,10 +725,10 @@ namespace Coef3768
 		protected LimitResult LimitOutput(List<Coordinates> list, LimitMode mode, ref string errMsg)
 		{
 			List<Coordinates> coodList = null;
-			Coordinates cood = null;
-			Coordinates item = null;
-			Coordinates item2 = null;
-			Coordinates item3 = null;
+			Coordinates neighbour = null;
+			Coordinates crossing = null;
+			Coordinates end = null;
+			Coordinates edge = null;
 			int edgeX = default;
 			int limitY = default;
 			int index = default;
@@ -764,19 +764,19 @@ namespace Coef3768
 			switch (mode)
 			{
 				case LimitMode.UP:
-					cood = coodList[coodList.Count - 2];
-					item2 = coodList[coodList.Count - 1];
+					neighbour = coodList[coodList.Count - 2];
+					end = coodList[coodList.Count - 1];
 					edgeX = deMax;
 					break;
 				case LimitMode.DOWN:
-					cood = coodList[1];
-					item2 = coodList[0];
+					neighbour = coodList[1];
+					end = coodList[0];
 					edgeX = deMin;
 					break;
 			}
 
 			// An end already at the plot edge with an in-band output needs nothing.
-			if ((item2.x == edgeX) && (item2.y <= hMax && item2.y >= hMin))
+			if ((end.x == edgeX) && (end.y <= hMax && end.y >= hMin))
 			{
 				errMsg = "補正する点はありません";
 				return LimitResult.NOT_NECESSARY;
@@ -784,7 +784,7 @@ namespace Coef3768
 
 			decimal span;
 			decimal offset;
-			GetSpanOffset(cood, item2, out span, out offset);
+			GetSpanOffset(neighbour, end, out span, out offset);
 			
 			// A flat end segment never crosses a bound, and returning here also keeps the division
 			// below from dividing by zero.
@@ -822,66 +822,66 @@ namespace Coef3768
 					break;
 			}
 
-			decimal d = edgeX * span + offset;
+			decimal y = edgeX * span + offset;
 			
-			if (d <= hMax && d >= hMin)
+			if (y <= hMax && y >= hMin)
 			{
 				errMsg = "補正する点はありません";
 				return LimitResult.NOT_NECESSARY;
 			}
 
-			d = limitY;
+			y = limitY;
 			// Solves y = span*x + offset for the x where the end segment reaches limitY. Example
 			// for UP: neighbour (8000, 8000) and end (10000, 10500) give span 1.25 and offset
 			// -2000, which is 12375 at x 11500, so the crossing is (9600, 10000).
-			decimal d2 = (d - offset) / span;
-			item = new Coordinates();
-			item.x = decimal.ToInt32(decimal.Round(d2, MidpointRounding.AwayFromZero));
-			item.y = decimal.ToInt32(decimal.Round(d, MidpointRounding.AwayFromZero));
-			item.Enable = true;
+			decimal x = (y - offset) / span;
+			crossing = new Coordinates();
+			crossing.x = decimal.ToInt32(decimal.Round(x, MidpointRounding.AwayFromZero));
+			crossing.y = decimal.ToInt32(decimal.Round(y, MidpointRounding.AwayFromZero));
+			crossing.Enable = true;
 
 			// An end outside the band is moved onto the crossing. When the neighbour already sits
 			// on 0 or 10000 the end is dropped instead, since a crossing at the neighbour's level
 			// would land on the neighbour's own x.
-			if (item2.y > hMax || item2.y < hMin)
+			if (end.y > hMax || end.y < hMin)
 			{
-				if (cood.y == hMax || cood.y == hMin)
+				if (neighbour.y == hMax || neighbour.y == hMin)
 				{
-					list.Remove(item2);
-					(item as System.IDisposable)?.Dispose();
+					list.Remove(end);
+					(crossing as System.IDisposable)?.Dispose();
 				}
 				else
 				{
-					index = list.IndexOf(item2);
-					list[index].x = item.x;
-					list[index].y = item.y;
-					(item as System.IDisposable)?.Dispose();
+					index = list.IndexOf(end);
+					list[index].x = crossing.x;
+					list[index].y = crossing.y;
+					(crossing as System.IDisposable)?.Dispose();
 				}
 			}
-			else if (item2.y > hMin && item2.y < hMax)
+			else if (end.y > hMin && end.y < hMax)
 			{
 				// An end strictly inside the band stays, and the crossing is added as a new point.
 				// An end exactly on 0 or 10000 gets no crossing.
-				if (RewriteCoordinates(list, item.x, item.y) != true)
+				if (RewriteCoordinates(list, crossing.x, crossing.y) != true)
 				{
-					list.Add(item);
+					list.Add(crossing);
 				}
 			}
 			else
 			{
-				(item as System.IDisposable)?.Dispose();
+				(crossing as System.IDisposable)?.Dispose();
 			}
 
 			// The flat run from limitY out to the plot edge, e.g. (11500, 10000) in the example
 			// above.
-			item3 = new Coordinates();
-			item3.x = edgeX;
-			item3.y = limitY;
-			item3.Enable = true;
+			edge = new Coordinates();
+			edge.x = edgeX;
+			edge.y = limitY;
+			edge.Enable = true;
 
-			if (RewriteCoordinates(list, item3.x, item3.y) != true)
+			if (RewriteCoordinates(list, edge.x, edge.y) != true)
 			{
-				list.Add(item3);
+				list.Add(edge);
 			}
 
 			return LimitResult.OK;
@@ -893,13 +893,13 @@ namespace Coef3768
 		/// </summary>
 		protected bool RewriteCoordinates(List<Coordinates> list, int x, int y)
 		{
-			foreach (Coordinates item2 in list)
+			foreach (Coordinates item in list)
 			{
-				if (!item2.Enable)
+				if (!item.Enable)
 				{
-					item2.x = x;
-					item2.y = y;
-					item2.Enable = true;
+					item.x = x;
+					item.y = y;
+					item.Enable = true;
 					return true;
 				}
 			}
@@ -952,24 +952,24 @@ namespace Coef3768
 		/// </summary>
 		protected void StableSort<T>(List<T> list, Comparison<T> comp)
 		{
-			int[] array = null;
-			array = new int[list.Count];
+			int[] indices = null;
+			indices = new int[list.Count];
 
-			List<T> list2 = null;
-			list2 = new List<T>(list);
+			List<T> copy = null;
+			copy = new List<T>(list);
 
-			for (int i = 0; i < array.Length; i++)
+			for (int i = 0; i < indices.Length; i++)
 			{
-				array[i] = i;
+				indices[i] = i;
 			}
 
-			IndexedCompare<T>.data = list2;
+			IndexedCompare<T>.data = copy;
 			IndexedCompare<T>.compare = comp;
 
-			Array.Sort(array, IndexedCompare<T>.Comparison);
-			for (int i = 0; i < array.Length; i++)
+			Array.Sort(indices, IndexedCompare<T>.Comparison);
+			for (int i = 0; i < indices.Length; i++)
 			{
-				list[i] = list2[array[i]];
+				list[i] = copy[indices[i]];
 			}
 		}
 
@@ -1012,28 +1012,28 @@ namespace Coef3768
 		{
 			const bool CHECK = true;
 			TextBox textBox = null;
-			bool flag;
+			bool isInput;
 			int i;
-			CheckTextResult rsult;
+			CheckTextResult result;
 			bool alrtFlg = false;
-			CheckTextResult revenue = CheckTextResult.OK;
-			TextBox[] array;
+			CheckTextResult firstResult = CheckTextResult.OK;
+			TextBox[] boxes;
 			string errText = null;
 
 			foreach (InputControl item in ControlList)
 			{
 				if (item.Check.Checked != CHECK) { continue; }
 
-				array = new TextBox[] { item.TextIn, item.TextOut, };
+				boxes = new TextBox[] { item.TextIn, item.TextOut, };
 
-				for (i = 0; i < array.Length; i++)
+				for (i = 0; i < boxes.Length; i++)
 				{
-					textBox = array[i];
+					textBox = boxes[i];
 
-					flag = item.TextIn == textBox ? true : false;
-					rsult = CheckTextVal(textBox, flag, ref errText);
+					isInput = item.TextIn == textBox ? true : false;
+					result = CheckTextVal(textBox, isInput, ref errText);
 					
-					if (rsult != CheckTextResult.OK)
+					if (result != CheckTextResult.OK)
 					{
 						if (!alrtFlg)
 						{
@@ -1041,7 +1041,7 @@ namespace Coef3768
 							
 							errMsg = errText;
 							alrtFlg = true;
-							revenue = rsult;
+							firstResult = result;
 						}
 
 						Color errorColor = Color.Red;
@@ -1050,7 +1050,7 @@ namespace Coef3768
 				}
 			}
 
-			return revenue;
+			return firstResult;
 		}
 
 		/// <summary>
