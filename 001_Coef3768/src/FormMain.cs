@@ -74,16 +74,12 @@ namespace Coef3768
 
 		public FormMain()
 		{
-			Bitmap bmp = null;
-
 			try
 			{
 				InitializeComponent();
 
 				// DrawGraph draws into this image, so it must exist before any redraw.
-				bmp = new Bitmap(pictureBox_Graph.Size.Width, pictureBox_Graph.Size.Height);
-				
-				pictureBox_Graph.Image = (Image)bmp;
+				pictureBox_Graph.Image = new Bitmap(pictureBox_Graph.Size.Width, pictureBox_Graph.Size.Height);
 
 				CanCreateCoordinatesList = true;
 			}
@@ -157,7 +153,7 @@ namespace Coef3768
 
 			if (CheckAllTextValue(true, ref errText) != CheckTextResult.OK)
 			{
-				MessageBox.Show($"{errText}", $"Coef3768", MessageBoxButtons.OK);
+				MessageBox.Show(errText, "Coef3768", MessageBoxButtons.OK);
 				return;
 			}
 
@@ -165,7 +161,7 @@ namespace Coef3768
 
 			if (!DrawGraph(list, ref errText))
 			{
-				MessageBox.Show($"{errText}", $"Coef3768", MessageBoxButtons.OK);
+				MessageBox.Show(errText, "Coef3768", MessageBoxButtons.OK);
 				return;
 			}
 
@@ -175,9 +171,7 @@ namespace Coef3768
 			int pointCount = list.Count;
 			for (int i = 0; i < ControlList.Count - pointCount; i++)
 			{
-				Coordinates add = new Coordinates();
-				add = list[pointCount - 1];
-				list.Add(add);
+				list.Add(list[pointCount - 1]);
 			}
 
 			string text = null;
@@ -185,8 +179,7 @@ namespace Coef3768
 			{
 				// Each value goes on its own line as a five-digit integer; -1500 is written as
 				// -01500.
-				string str = string.Format("{0:D5}\r\n{1:D5}\r\n", item.x, item.y);
-				text += str;
+				text += string.Format("{0:D5}\r\n{1:D5}\r\n", item.x, item.y);
 			}
 
 			SaveFileDialog saveFileDialog = new SaveFileDialog();
@@ -206,7 +199,7 @@ namespace Coef3768
 				}
 				catch (Exception ex)
 				{
-					MessageBox.Show($"{ex.Message}", $"Coef3768", MessageBoxButtons.OK);
+					MessageBox.Show(ex.Message, "Coef3768", MessageBoxButtons.OK);
 					return;
 				}
 				finally
@@ -297,7 +290,7 @@ namespace Coef3768
 			}
 			catch (Exception ex)
 			{
-				MessageBox.Show($"{ex.Message}", $"Coef3768", MessageBoxButtons.OK);
+				MessageBox.Show(ex.Message, "Coef3768", MessageBoxButtons.OK);
 				return;
 			}
 			finally
@@ -317,7 +310,7 @@ namespace Coef3768
 			}
 			else
 			{
-				MessageBox.Show($"{errText}", $"Coef3768", MessageBoxButtons.OK);
+				MessageBox.Show(errText, "Coef3768", MessageBoxButtons.OK);
 			}
 		}
 
@@ -334,7 +327,7 @@ namespace Coef3768
 				if (DrawGraph(coodList, ref str) == SUCCESS) { return; }
 			}
 
-			MessageBox.Show($"{str}", $"Coef3768", MessageBoxButtons.OK);
+			MessageBox.Show(str, "Coef3768", MessageBoxButtons.OK);
 		}
 
 		private void button_Limiter_Click(object sender, System.EventArgs e)
@@ -357,19 +350,19 @@ namespace Coef3768
 
 				if (down == LimitResult.NG || up == LimitResult.NG)
 				{
-					MessageBox.Show($"{errMsg}", $"Coef3768", MessageBoxButtons.OK);
+					MessageBox.Show(errMsg, "Coef3768", MessageBoxButtons.OK);
 					return;
 				}
 				else if (down == LimitResult.NOT_NECESSARY && up == LimitResult.NOT_NECESSARY)
 				{
-					MessageBox.Show($"{errMsg}", $"Coef3768", MessageBoxButtons.OK);
+					MessageBox.Show(errMsg, "Coef3768", MessageBoxButtons.OK);
 					return;
 				}
 				else if (list.Count > ControlList.Count)
 				{
 					// Points are appended only when no unchecked entry is free, so a list longer
 					// than the row count cannot be shown.
-					MessageBox.Show($"座標点数が最大数を超える為、座標点を補完できません", $"Coef3768", MessageBoxButtons.OK);
+					MessageBox.Show("座標点数が最大数を超える為、座標点を補完できません", "Coef3768", MessageBoxButtons.OK);
 					return;
 				}
 				else
@@ -380,7 +373,7 @@ namespace Coef3768
 			}
 			else
 			{
-				MessageBox.Show($"{errMsg}", $"Coef3768", MessageBoxButtons.OK);
+				MessageBox.Show(errMsg, "Coef3768", MessageBoxButtons.OK);
 			}
 		}
 
@@ -391,7 +384,7 @@ namespace Coef3768
 
 			if (CheckAllTextValue(true, ref errMsg) != CheckTextResult.OK)
 			{
-				MessageBox.Show($"{errMsg}", $"Coef3768", MessageBoxButtons.OK);
+				MessageBox.Show(errMsg, "Coef3768", MessageBoxButtons.OK);
 				return;
 			}
 
@@ -429,7 +422,7 @@ namespace Coef3768
 						if (item.Check.Checked == CHECK)
 						{
 							textBox.Enabled = true;
-							isInput = item.TextIn == textBox ? true : false;
+							isInput = item.TextIn == textBox;
 							CheckTextResult result = CheckTextVal(textBox, isInput, ref errText);
 							
 							switch (result)
@@ -442,9 +435,8 @@ namespace Coef3768
 								{
 									alrtFlg = true;
 									textBox.Focus();
-									Color errorColor = Color.Red;
-									textBox.ForeColor = errorColor;
-									MessageBox.Show($"{errText}", $"Coef3768", MessageBoxButtons.OK);
+									textBox.ForeColor = Color.Red;
+									MessageBox.Show(errText, "Coef3768", MessageBoxButtons.OK);
 									break;
 								}
 							}
@@ -482,19 +474,16 @@ namespace Coef3768
 
 		private void textBox_Validating(object sender, System.ComponentModel.CancelEventArgs e)
 		{
-			TextBox textBox = null;
+			TextBox textBox = (TextBox)sender;
 			CheckTextResult result;
 			bool isInput;
-			Color errorColor;
 			string errText = null;
-
-			textBox = (TextBox)sender;
 
 			isInput = false;
 			foreach (InputControl item in ControlList)
 			{
 				// Only input boxes are checked for duplicates.
-				if (item.TextIn == (TextBox)sender)
+				if (item.TextIn == textBox)
 				{
 					isInput = true;
 				}
@@ -509,9 +498,8 @@ namespace Coef3768
 				default:
 				{
 					e.Cancel = true;
-					errorColor = Color.Red;
-					textBox.ForeColor = errorColor;
-					MessageBox.Show($"{errText}", $"Coef3768", MessageBoxButtons.OK);
+					textBox.ForeColor = Color.Red;
+					MessageBox.Show(errText, "Coef3768", MessageBoxButtons.OK);
 					break;
 				}
 			}
@@ -519,26 +507,21 @@ namespace Coef3768
 
 		private void textBox_TextChanged(object sender, System.EventArgs e)
 		{
-			TextBox textBox = null;
-
-			textBox = (TextBox)sender;
+			TextBox textBox = (TextBox)sender;
 
 			// Editing clears the red error colour set by validation.
-			Color wColor = Control.DefaultForeColor;
-			textBox.ForeColor = wColor;
+			textBox.ForeColor = Control.DefaultForeColor;
 		}
 
 		protected override void WndProc(ref Message m)
 		{
 			const int SC_CLOSE = 0xF060;
 			const int WM_SYSCOMMAND = 0x112;
-			IntPtr param;
 
 			if (m.Msg == WM_SYSCOMMAND)
 			{
-				param = m.WParam;
 				// The low four bits of the command are used by the system, so they are masked off.
-				if ((param.ToInt32() & 0xFFF0) == SC_CLOSE)
+				if ((m.WParam.ToInt32() & 0xFFF0) == SC_CLOSE)
 				{
 					// Closing from the system menu turns off auto-validation, so a box whose
 					// Validating cancels cannot keep the form open.
@@ -579,8 +562,7 @@ namespace Coef3768
 
 			Graphics graph = Graphics.FromImage(pictureBox_Graph.Image);
 			Pen pen = new Pen(Color.Lime, 1.0f);
-			Color white = Color.White;
-			graph.Clear(white);
+			graph.Clear(Color.White);
 
 			// 画像幅格納
 			int width = pictureBox_Graph.Image.Width;
@@ -618,7 +600,7 @@ namespace Coef3768
 			graph.ScaleTransform((float)(width - PEN_WIDTH) / MAX, -(float)(height - PEN_WIDTH) / MAX);
 
 			// グラフエリアを移動
-			graph.TranslateTransform(1500, 1500);
+			graph.TranslateTransform(-coodMinX, -coodMinY);
 
 			// 格子を引いていく
 			for (int j = -10; j < 115; j += 10)
@@ -648,7 +630,7 @@ namespace Coef3768
 				pen.Color = Color.Magenta;
 				pen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
 				pen.DashPattern = new float[] { 3.025f, 3.025f };
-				graph.DrawLine(pen, item.x, item.y, item.x, 0);
+				graph.DrawLine(pen, item.x, item.y, item.x, ZERO);
 
 				pen.Color = Color.Black;
 				pen.DashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
@@ -674,26 +656,23 @@ namespace Coef3768
 
 			pictureBox_Graph.Refresh();
 
-			pen?.Dispose();
-			graph?.Dispose();
+			pen.Dispose();
+			graph.Dispose();
 			return true;
 		}
 
 		protected List<Coordinates> CreateCoordinatesList()
 		{
 			Coordinates coordinates = null;
-			InputControl item = null;
 			List<Coordinates> list = null;
 
 			list = new List<Coordinates>();
-			foreach (InputControl item2 in ControlList)
+			foreach (InputControl item in ControlList)
 			{
 				coordinates = new Coordinates();
-				item = item2;
 				if (item.TextIn.TextLength != 0)
 				{
-					decimal num2 = GetDecimal(item.TextIn.Text);
-					coordinates.x = Coordinates.Convert(num2);
+					coordinates.x = Coordinates.Convert(GetDecimal(item.TextIn.Text));
 				}
 				else
 				{
@@ -703,8 +682,7 @@ namespace Coef3768
 				}
 				if (item.TextOut.TextLength != 0)
 				{
-					decimal num = GetDecimal(item.TextOut.Text);
-					coordinates.y = Coordinates.Convert(num);
+					coordinates.y = Coordinates.Convert(GetDecimal(item.TextOut.Text));
 				}
 				else
 				{
@@ -848,14 +826,12 @@ namespace Coef3768
 				if (neighbour.y == hMax || neighbour.y == hMin)
 				{
 					list.Remove(end);
-					(crossing as System.IDisposable)?.Dispose();
 				}
 				else
 				{
 					index = list.IndexOf(end);
 					list[index].x = crossing.x;
 					list[index].y = crossing.y;
-					(crossing as System.IDisposable)?.Dispose();
 				}
 			}
 			else if (end.y > hMin && end.y < hMax)
@@ -866,10 +842,6 @@ namespace Coef3768
 				{
 					list.Add(crossing);
 				}
-			}
-			else
-			{
-				(crossing as System.IDisposable)?.Dispose();
 			}
 
 			// The flat run from limitY out to the plot edge, e.g. (11500, 10000) in the example
@@ -913,30 +885,21 @@ namespace Coef3768
 		/// </summary>
 		protected void DisplayCoordinates(List<Coordinates> list)
 		{
-			decimal num;
-			decimal num2;
-			InputControl item = null;
-
 			// Each Checked assignment below would otherwise redraw with half-filled rows.
 			CanCreateCoordinatesList = false;
-			foreach (InputControl item2 in ControlList)
+			foreach (InputControl item in ControlList)
 			{
-				item = item2;
 				item.ClearText();
 			}
 			for (int i = 0; i < list.Count; i++)
 			{
-				num2 = 0;
-				num = 0;
 				if (list[i].x != 99999)
 				{
-					num2 = Coordinates.Convert(list[i].x);
-					ControlList[i].TextIn.Text = $"{num2}";
+					ControlList[i].TextIn.Text = $"{Coordinates.Convert(list[i].x)}";
 				}
 				if (list[i].y != 99999)
 				{
-					num = Coordinates.Convert(list[i].y);
-					ControlList[i].TextOut.Text = $"{num}";
+					ControlList[i].TextOut.Text = $"{Coordinates.Convert(list[i].y)}";
 				}
 				ControlList[i].Check.Checked = list[i].Enable;
 			}
@@ -952,11 +915,9 @@ namespace Coef3768
 		/// </summary>
 		protected void StableSort<T>(List<T> list, Comparison<T> comp)
 		{
-			int[] indices = null;
-			indices = new int[list.Count];
+			int[] indices = new int[list.Count];
 
-			List<T> copy = null;
-			copy = new List<T>(list);
+			List<T> copy = new List<T>(list);
 
 			for (int i = 0; i < indices.Length; i++)
 			{
@@ -1030,7 +991,7 @@ namespace Coef3768
 				{
 					textBox = boxes[i];
 
-					isInput = item.TextIn == textBox ? true : false;
+					isInput = item.TextIn == textBox;
 					result = CheckTextVal(textBox, isInput, ref errText);
 					
 					if (result != CheckTextResult.OK)
@@ -1044,8 +1005,7 @@ namespace Coef3768
 							firstResult = result;
 						}
 
-						Color errorColor = Color.Red;
-						textBox.ForeColor = errorColor;
+						textBox.ForeColor = Color.Red;
 					}
 				}
 			}
@@ -1071,17 +1031,13 @@ namespace Coef3768
 
 			if (decimal.TryParse(textBox.Text, out outVal) == true)
 			{
-				decimal decMax = DEC_MAX;
-				
-				if (outVal > decMax)
+				if (outVal > DEC_MAX)
 				{
 					errMsg = $"{DEC_MAX}より大きい値が入力されています";
 					return CheckTextResult.OVER;
 				}
 
-				decimal decMin = DEC_MIN;
-				
-				if (outVal < decMin)
+				if (outVal < DEC_MIN)
 				{
 					errMsg = $"{DEC_MIN}より小さい値が入力されています";
 					return CheckTextResult.UNDER;
@@ -1109,9 +1065,8 @@ namespace Coef3768
 		protected void GetSpanOffset(Coordinates c1, Coordinates c2, out decimal span, out decimal offset)
 		{
 			decimal div = c1.x - c2.x;
-			span = ((decimal)c1.y - (decimal)c2.y) / div;
-			decimal tmp = c1.x * span;
-			offset = c1.y - tmp;
+			span = (c1.y - c2.y) / div;
+			offset = c1.y - c1.x * span;
 		}
 
 		/// <summary>
@@ -1119,13 +1074,11 @@ namespace Coef3768
 		/// </summary>
 		protected decimal GetDecimal(string text)
 		{
-			decimal revenue;
 			decimal output;
 
 			decimal.TryParse(text, out output);
 
-			revenue = output;
-			return revenue;
+			return output;
 		}
 
 		/// <summary>
@@ -1133,22 +1086,18 @@ namespace Coef3768
 		/// </summary>
 		protected int GetInt(string text)
 		{
-			int revenue;
 			int output;
 
 			int.TryParse(text, out output);
 
-			revenue = output;
-			return revenue;
+			return output;
 		}
 
 		protected bool IsNumeric(string text)
 		{
-			bool result;
 			double num;
 
-			result = double.TryParse(text, out num);
-			return result;
+			return double.TryParse(text, out num);
 		}
 
 		protected override void Dispose(bool disposing)
