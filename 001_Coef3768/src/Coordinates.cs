@@ -50,13 +50,9 @@ namespace Coef3768
         /// <returns>Возвращает дробное число полученное путем деления на 100</returns>
         public static decimal Convert(int Val)
         {
-            int Div = 100;
-            decimal Divider = (decimal)Div;
-            decimal Val1 = (decimal)Val;
             // Decimal division keeps the hundredths exactly, so 12345 gives 123.45 with no binary
             // floating-point error.
-            decimal Result = Val1 / Divider;
-            return Result;
+            return Val / 100m;
         }
         /// <summary>
         /// Пересчет дробного значения точки рентгенографии в целочисленное
@@ -65,16 +61,13 @@ namespace Coef3768
         /// <returns>Возвращает целочисленное число полученное путем умножения на 100</returns>
         public static int Convert(decimal Val)
         {
-            int Mul = 100;
-            decimal Multiplier = (decimal)Mul;
-            Val = Val * Multiplier;
+            Val = Val * 100;
             // Rounds half away from zero, so 1.005 scales to 100.5 and becomes 101, and -1.005
             // becomes -101; the default banker's rounding would give 100.
             Val = decimal.Round(Val, MidpointRounding.AwayFromZero);
             // Throws OverflowException when the scaled value falls outside the int range, meaning
             // inputs beyond about ±21,474,836.47.
-            int Result = decimal.ToInt32(Val);
-            return Result;
+            return decimal.ToInt32(Val);
         }
     }
 }
