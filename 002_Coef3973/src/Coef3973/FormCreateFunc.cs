@@ -134,8 +134,7 @@ namespace Coef3973 {
 					onaji_ipc = i;
 				}
 			}
-			String str = String.Format("誤差{0:F2}%", onaji_y);
-			label_error.Text = str;
+			label_error.Text = String.Format("誤差{0:F2}%", onaji_y);
 
 			pen.DashStyle = DashStyle.Solid;
 			for(int i = 0; i < m_X.Length; i++) {

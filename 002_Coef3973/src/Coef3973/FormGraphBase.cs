@@ -161,15 +161,12 @@ namespace Coef3973 {
 				+ (coef[6] * Math.Pow(Xp, 6.0));
 		}
 		protected void PointMan() {
-			double[] A = null, B = null, x = null;
-
-			x = new double[m_X.Length];
-			A = new double[m_X.Length];
-			B = new double[m_X.Length];
+			double[] A = new double[m_X.Length];
+			double[] B = new double[m_X.Length];
 
 			// Step between evenly spaced sample abscissas, spanning m_X[0] to the last X in 6
 			// equal steps; e.g. X from 0 to 100 gives a step near 16.67.
-			double imous_Xref = (m_X[m_X.Length - 1] - m_X[0]) / (x.Length - 1);
+			double imous_Xref = (m_X[m_X.Length - 1] - m_X[0]) / (m_X.Length - 1);
 			for(int i = 0; i < m_ref.Length; i++) {
 				m_ref[i] = m_X[0] + imous_Xref * i;
 			}

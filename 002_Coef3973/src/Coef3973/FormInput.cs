@@ -61,11 +61,9 @@ namespace Coef3973
             {
                 NumericUpDown n = (NumericUpDown)c;
 
-                decimal coeff = (decimal)(Math.Pow(10.0, (double)n.DecimalPlaces));
-                decimal max = decimal.MaxValue / coeff;
-                n.Maximum = max;
-                decimal min = decimal.MinValue / coeff;
-                n.Minimum = min;
+                decimal coeff = (decimal)Math.Pow(10.0, n.DecimalPlaces);
+                n.Maximum = decimal.MaxValue / coeff;
+                n.Minimum = decimal.MinValue / coeff;
             }
 
             m_X = new Double[7];
@@ -105,7 +103,7 @@ namespace Coef3973
         {
             NumericUpDown numericUpDown = (NumericUpDown)sender;
             decimal val = numericUpDown.Value;
-            decimal coeff = (decimal)(Math.Pow(10.0, (double)numericUpDown.DecimalPlaces));
+            decimal coeff = (decimal)Math.Pow(10.0, numericUpDown.DecimalPlaces);
             val = val * coeff;
             val = Math.Floor(val);
             val = val / coeff;
@@ -155,11 +153,10 @@ namespace Coef3973
             }
             else
             {
-                DialogResult result
-                    = MessageBox.Show("設定値が異常です",
-                                      "WARNING",
-                                      MessageBoxButtons.OK, 
-                                      MessageBoxIcon.Warning);
+                MessageBox.Show("設定値が異常です",
+                                "WARNING",
+                                MessageBoxButtons.OK, 
+                                MessageBoxIcon.Warning);
             }
         }
 
@@ -255,7 +252,7 @@ namespace Coef3973
 
 
                 ///////////////////////////////////////////////////////////////
-                WritePrivateProfileStringW("3973", "5000", ("1"), sfd.FileName);
+                WritePrivateProfileStringW("3973", "5000", "1", sfd.FileName);
 
                 val = String.Format("{0:G}",
                                     (GetControlVal(m_CtrlArrayY[6]) -
@@ -280,8 +277,8 @@ namespace Coef3973
 
                 val = String.Format("{0:G}", GetControlVal(m_CtrlArrayY[6]));
                 WritePrivateProfileStringW("3973", "9000", val, sfd.FileName);
-                WritePrivateProfileStringW("3973", "9010", ("0"), sfd.FileName);
-                WritePrivateProfileStringW("3973", "902", ("0"), sfd.FileName);
+                WritePrivateProfileStringW("3973", "9010", "0", sfd.FileName);
+                WritePrivateProfileStringW("3973", "902", "0", sfd.FileName);
 
                 for (i = 0; i < coef.Length; i++)
                 {
@@ -293,7 +290,6 @@ namespace Coef3973
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, this.Text);
-                if (ex is IDisposable) { ((IDisposable)ex).Dispose(); }
             }
         }
 
@@ -309,29 +305,28 @@ namespace Coef3973
 
         private double GetControlVal(Control c)
         {
-            NumericUpDown numericUpDown = (c) as NumericUpDown;
+            NumericUpDown numericUpDown = c as NumericUpDown;
             if (null == numericUpDown)
             {
-                TextBox textBox = (c as TextBox);
+                TextBox textBox = c as TextBox;
                 return Double.Parse(textBox.Text);
             }
             else
             {
-                return (double)(numericUpDown.Value);
+                return (double)numericUpDown.Value;
             }
         }
         private void SetControlVal(Control c, string val)
         {
-            NumericUpDown numericUpDown = (c) as NumericUpDown;
+            NumericUpDown numericUpDown = c as NumericUpDown;
             if (null == numericUpDown)
             {
-                TextBox textBox = (c as TextBox);
+                TextBox textBox = c as TextBox;
                 textBox.Text = Double.Parse(val).ToString();
             }
             else
             {
-                decimal d = Decimal.Parse(val, NumberStyles.Number | NumberStyles.AllowExponent);
-                numericUpDown.Value = d;
+                numericUpDown.Value = Decimal.Parse(val, NumberStyles.Number | NumberStyles.AllowExponent);
             }
         }
 
