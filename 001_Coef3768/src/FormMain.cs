@@ -318,16 +318,16 @@ namespace Coef3768
 		{
 			const bool SUCCESS = true;
 			List<Coordinates> coodList = null;
-			string str = null;
+			string errMsg = null;
 
-			if (CheckAllTextValue(true, ref str) == CheckTextResult.OK)
+			if (CheckAllTextValue(true, ref errMsg) == CheckTextResult.OK)
 			{
 				coodList = CreateCoordinatesList();
 
-				if (DrawGraph(coodList, ref str) == SUCCESS) { return; }
+				if (DrawGraph(coodList, ref errMsg) == SUCCESS) { return; }
 			}
 
-			MessageBox.Show(str, "Coef3768", MessageBoxButtons.OK);
+			MessageBox.Show(errMsg, "Coef3768", MessageBoxButtons.OK);
 		}
 
 		private void button_Limiter_Click(object sender, System.EventArgs e)
@@ -639,19 +639,19 @@ namespace Coef3768
 				last = item;
 			}
 
-			decimal rel, off;
+			decimal span, offset;
 			decimal edgeY;
 
 			// Extends the first and last segments out to -1500 and 11500. The pen is still black
 			// from the loop.
-			GetSpanOffset(list[0], list[1], out rel, out off);
-			edgeY = coodMinX * rel + off;
+			GetSpanOffset(list[0], list[1], out span, out offset);
+			edgeY = coodMinX * span + offset;
 			graph.DrawLine(pen, coodMinX, (float)edgeY, list[0].x, list[0].y);
 
 			int lastIndex = list.Count - 1;
 			
-			GetSpanOffset(list[lastIndex - 1], list[lastIndex], out rel, out off);
-			edgeY = coodMaxX * rel + off;
+			GetSpanOffset(list[lastIndex - 1], list[lastIndex], out span, out offset);
+			edgeY = coodMaxX * span + offset;
 			graph.DrawLine(pen, coodMaxX, (float)edgeY, list[lastIndex].x, list[lastIndex].y);
 
 			pictureBox_Graph.Refresh();

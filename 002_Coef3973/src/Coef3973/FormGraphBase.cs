@@ -166,9 +166,9 @@ namespace Coef3973 {
 
 			// Step between evenly spaced sample abscissas, spanning m_X[0] to the last X in 6
 			// equal steps; e.g. X from 0 to 100 gives a step near 16.67.
-			double imous_Xref = (m_X[m_X.Length - 1] - m_X[0]) / (m_X.Length - 1);
+			double step_Xref = (m_X[m_X.Length - 1] - m_X[0]) / (m_X.Length - 1);
 			for(int i = 0; i < m_ref.Length; i++) {
-				m_ref[i] = m_X[0] + imous_Xref * i;
+				m_ref[i] = m_X[0] + step_Xref * i;
 			}
 			for(int j = 0; j < m_X.Length - 1; j++) {
 				// Segment j is stored at index j+1, so A[l]/B[l] describe the line ending at
